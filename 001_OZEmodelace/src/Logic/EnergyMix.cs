@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using OZEmodelace.Logic.Devices;
 using OZEmodelace.Support;
-using OZEmodelace.Logic.Accumulators;
 using OZEmodelace.Logic;
 using System.Xml;
 
@@ -292,6 +291,7 @@ namespace OZEmodelace.Logic
             {
                 xmlWriter.WriteStartElement("Zdroj");
                 xmlWriter.WriteAttributeString("id", id.ToString());
+                xmlWriter.WriteAttributeString("name", es.Name);
                 id++;
                 //zapis vlastnosti zarizeni
                 xmlWriter.WriteElementString("Typ", Localization.GetDeviceTypeCZ(es));
@@ -309,6 +309,7 @@ namespace OZEmodelace.Logic
             {
                 xmlWriter.WriteStartElement("Akumulator");
                 xmlWriter.WriteAttributeString("id", id.ToString());
+                xmlWriter.WriteAttributeString("name", acc.Name);
                 id++;
                 xmlWriter.WriteElementString("Typ", Localization.GetDeviceTypeCZ(acc));
                 xmlWriter.WriteElementString("Kapacita", acc.Capacity.ToString());

@@ -47,7 +47,7 @@ namespace OZEmodelace.Support
                 case System.DayOfWeek.Wednesday:
                     return "Středa";
                 case System.DayOfWeek.Thursday:
-                    return "Čtvrek";
+                    return "Čtvrtek";
                 case System.DayOfWeek.Friday:
                     return "Pátek";
                 case System.DayOfWeek.Saturday:

@@ -121,7 +121,7 @@ namespace OZEmodelace.Support
 			{
 				// Here the method returns instead of breaking, because nothing follows the
 				// accumulator list.
-				if (reader.ReadState == ReadState.EndOfFile) return;
+				if (reader.ReadState == ReadState.EndOfFile) { reader.Close(); return; }
 
 				Accumulator accumulator = null;
 				string accumulatorName = String.Empty;
@@ -186,6 +186,7 @@ namespace OZEmodelace.Support
 
 				accumulators.Add(accumulator);
 			}
+			reader.Close();
 		}
 
 		public static WeekConsumption ParseWeekConsumption(string file)
