@@ -2,7 +2,7 @@
 # Installs what the build and the tests need, builds all three parts and runs every test.
 set -eu
 root=$(cd "$(dirname "$0")/.." && pwd)
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v xauth >/dev/null; then
+if ! dpkg -s mono-complete xvfb xauth >/dev/null 2>&1; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null
 fi

@@ -51,7 +51,7 @@ namespace OZEmodelace.Tests
             // change of level is what went in less what was drawn.
             mix.EnergySources[0].Power = 40;
             mix.Accumulators.ForEach(a => a.Efficiency = 100);
-            using (FSimulation simulation = new FSimulation(mix, new DateTime(2024, 3, 4), new DateTime(2024, 3, 6), 50, ESimulationStep.hour))
+            using (FSimulation simulation = new FSimulation(mix, new DateTime(2024, 3, 6), new DateTime(2024, 3, 8), 50, ESimulationStep.hour))
             {
                 simulation.Show();
                 simulation.bStart.PerformClick();
@@ -66,8 +66,8 @@ namespace OZEmodelace.Tests
                 Assert.Equal("Pauza", simulation.bPause.Text);
                 Pump(() => simulation.bStart.Enabled);
 
-                Assert.Equal(new DateTime(2024, 3, 7), simulation.clock.DisplayTime);
-                Assert.Equal(new[] { "Pondělí", "Úterý", "Středa" }, simulation.lvDays.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                Assert.Equal(new DateTime(2024, 3, 9), simulation.clock.DisplayTime);
+                Assert.Equal(new[] { "Středa", "Čtvrtek", "Pátek" }, simulation.lvDays.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 double level = mix.Accumulators.TotalCapacity / 2;
                 foreach (DayStat day in simulation.dayStats)
                 {
