@@ -29,7 +29,6 @@ namespace OZEmodelace
         internal List<BlackoutRecord> blackouts;
         BlackoutRecord blackout;
         bool blackoutOpen;
-        double lastConsumption;
         internal List<DayStat> dayStats;
         DayStat dayStat;
 
@@ -151,7 +150,6 @@ namespace OZEmodelace
             dayStat.ToImport += import;
             dayStat.AccumulationSupply += hourProduction + drawn;
             dayStat.PotentialProduction += potentialProduction;
-            lastConsumption = hourConsumption;
 
             currentTime = time.AddHours(SimulationStepHelper.ConvertStepToCoeficient(step));
             ShowTime(currentTime);
@@ -162,7 +160,7 @@ namespace OZEmodelace
             // A blackout still open at the end of the run ends with it.
             if (currentTime >= endTime && blackoutOpen)
             {
-                CloseBlackout(currentTime, lastConsumption);
+                CloseBlackout(currentTime, hourConsumption);
             }
             return true;
         }
