@@ -26,10 +26,7 @@ namespace OZEmodelace
         /// </summary>
         internal void LoadDefinition(string path)
         {
-            nudPower.DataBindings.Clear();
-            nudFLH.DataBindings.Clear();
-            nudCapacity.DataBindings.Clear();
-            nudEfficiency.DataBindings.Clear();
+            ClearBindings(nudPower, nudFLH, nudCapacity, nudEfficiency);
             energyMix.LoadXmlDefinition(path);
             saveFileDialog.FileName = path;
 
@@ -69,10 +66,25 @@ namespace OZEmodelace
             }
         }
 
+        /// <summary>
+        /// Unbinds the editors from the object they showed.
+        /// </summary>
+        static void ClearBindings(params Control[] controls)
+        {
+            foreach (Control control in controls)
+            {
+                // Under Mono a cleared binding stays on its control and goes on writing into its old object.
+                foreach (Binding binding in control.DataBindings)
+                {
+                    binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                }
+                control.DataBindings.Clear();
+            }
+        }
+
         private void lvSources_SelectedIndexChanged(object sender, EventArgs e)
         {
-            nudPower.DataBindings.Clear();
-            nudFLH.DataBindings.Clear();
+            ClearBindings(nudPower, nudFLH);
             if (lvSources.SelectedItems.Count > 0)
             {
                 ((EnergySource)lvSources.SelectedItems[0].Tag).BindParameters(nudPower, nudFLH);
@@ -81,8 +93,7 @@ namespace OZEmodelace
 
         private void lvAccumulators_SelectedIndexChanged(object sender, EventArgs e)
         {
-            nudCapacity.DataBindings.Clear();
-            nudEfficiency.DataBindings.Clear();
+            ClearBindings(nudCapacity, nudEfficiency);
             if (lvAccumulators.SelectedItems.Count > 0)
             {
                 ((Accumulator)lvAccumulators.SelectedItems[0].Tag).BindParameters(nudCapacity, nudEfficiency);

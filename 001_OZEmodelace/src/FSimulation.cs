@@ -151,6 +151,7 @@ namespace OZEmodelace
             dayStat.AccumulationSupply += hourProduction + drawn;
             dayStat.PotentialProduction += potentialProduction;
 
+            bGraph.Enabled = true;
             currentTime = time.AddHours(SimulationStepHelper.ConvertStepToCoeficient(step));
             ShowTime(currentTime);
             if (currentTime.Date != time.Date)
@@ -234,7 +235,8 @@ namespace OZEmodelace
         {
             InitSimulation();
             state = ESimulationState.Running;
-            bGraph.Enabled = true;
+            // A run with no hours leaves nothing to draw.
+            bGraph.Enabled = false;
             UpdateButtons();
             tSimulation.Start();
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using OZEmodelace.Logic;
 using Xunit;
@@ -65,7 +66,7 @@ namespace OZEmodelace.Tests
         }
 
         [Fact]
-        public void BoundControlsEditSelectedSourceAndAccumulator()
+        public void BoundControlsEditOnlyTheSelectedSourceAndAccumulator()
         {
             using (FDefining form = new FDefining())
             {
@@ -74,9 +75,14 @@ namespace OZEmodelace.Tests
                 Assert.Equal(2.1m, form.nudPower.Value);
                 form.nudPower.Value = 3.5m;
                 form.nudFLH.Value = 1100;
-                Assert.Equal(3.5, form.energyMix.EnergySources[1].Power);
-                Assert.Equal(1100, form.energyMix.EnergySources[1].FLH);
-                Assert.Equal(0.34, form.energyMix.EnergySources[0].Power);
+                // Selecting other sources must leave the edited one and each other as they were.
+                form.lvSources.Items[2].Selected = true;
+                form.lvSources.Items[0].Selected = true;
+                form.ValidateChildren();
+                EnergySource[] sources = form.energyMix.EnergySources.ToArray();
+                Assert.Equal(new[] { 0.34, 3.5, 0.01 }, new[] { sources[0].Power, sources[1].Power, sources[2].Power });
+                Assert.Equal(new[] { 1800.0, 1100, 7000 }, new[] { sources[0].FLH, sources[1].FLH, sources[2].FLH });
+                Assert.Equal(new[] { "0.34", "3.5", "0.01" }, form.lvSources.Items.Cast<ListViewItem>().Take(3).Select(i => i.SubItems[2].Text));
 
                 form.lvAccumulators.Items[2].Selected = true;
                 Assert.Equal(0.5m, form.nudCapacity.Value);
@@ -84,10 +90,12 @@ namespace OZEmodelace.Tests
                 form.nudEfficiency.Value = 60;
                 // The accumulator bindings write back when the controls are validated.
                 form.ValidateChildren();
-                Assert.Equal(2.25, form.energyMix.Accumulators[2].Capacity);
-                Assert.Equal(60, form.energyMix.Accumulators[2].Efficiency);
-                Assert.Equal("2.25", form.lvAccumulators.Items[2].SubItems[2].Text);
-                Assert.Equal("3.5", form.lvSources.Items[1].SubItems[2].Text);
+                form.lvAccumulators.Items[1].Selected = true;
+                form.ValidateChildren();
+                Accumulator[] accumulators = form.energyMix.Accumulators.ToArray();
+                Assert.Equal(new[] { 2.25, 60 }, new[] { accumulators[2].Capacity, accumulators[2].Efficiency });
+                Assert.Equal(new[] { "2.25", "60" }, new[] { form.lvAccumulators.Items[2].SubItems[2].Text, form.lvAccumulators.Items[2].SubItems[3].Text });
+                Assert.Equal(new[] { 0.1, 90 }, new[] { accumulators[1].Capacity, accumulators[1].Efficiency });
                 form.Close();
             }
         }

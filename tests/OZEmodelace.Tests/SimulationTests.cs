@@ -95,6 +95,17 @@ namespace OZEmodelace.Tests
         }
 
         [Fact]
+        public void RunWithNoHoursLeavesGraphDisabled()
+        {
+            // The end date lies before the start date: the run ends at once, with nothing to draw.
+            using (FSimulation simulation = Run(ShippedMix(), new DateTime(2024, 1, 1), new DateTime(2023, 12, 31), 50))
+            {
+                Assert.Empty(simulation.dayStats);
+                Assert.False(simulation.bGraph.Enabled);
+            }
+        }
+
+        [Fact]
         public void GraphAndSummaryShowTheRun()
         {
             EnergyMix mix = ShippedMix();
