@@ -52,9 +52,9 @@ namespace OZEmodelace
         LineItem curveProduction;
         LineItem curveConsumption;
         LineItem curveAccumulationSupply;
-        List<LineItem> sourcesLines;
+        List<LineItem> sourcesLines = new List<LineItem>();
         public double totalAccumulatorCapacity;
-        List<ProdRatioInfo> productionRatios;
+        List<ProdRatioInfo> productionRatios = new List<ProdRatioInfo>();
 
         internal FSimulation simulForm;
         FResults fresults;
@@ -63,7 +63,8 @@ namespace OZEmodelace
             PointPairList consumption, PointPairList accumulationSupply, EnergyMix energyMix)
         {
             // An empty accumulation list means there is nothing to chart, and the scroll range
-            // below reads its first and last points, so the form is left blank.
+            // below reads its first and last points, so the form is left blank and the curves
+            // stay null.
             if (accumulation.Count == 0)
             {
                 return;
@@ -255,6 +256,7 @@ namespace OZEmodelace
 
         private void cbProduction_CheckedChanged(object sender, EventArgs e)
         {
+            if (curveProduction == null) return;
             curveProduction.IsVisible = cbProduction.Checked;
             curveProduction.Label.IsVisible = cbProduction.Checked;
             graph.Invalidate();
@@ -262,6 +264,7 @@ namespace OZEmodelace
 
         private void cbAccumulation_CheckedChanged(object sender, EventArgs e)
         {
+            if (curveAccumulation == null) return;
             curveAccumulation.IsVisible = cbAccumulation.Checked;
             curveAccumulation.Label.IsVisible = cbAccumulation.Checked;
             graph.Invalidate();
@@ -269,6 +272,7 @@ namespace OZEmodelace
 
         private void cbConsumption_CheckedChanged(object sender, EventArgs e)
         {
+            if (curveConsumption == null) return;
             curveConsumption.IsVisible = cbConsumption.Checked;
             curveConsumption.Label.IsVisible = cbConsumption.Checked;
             graph.Invalidate();
@@ -276,6 +280,7 @@ namespace OZEmodelace
 
         private void cbProdPlusAccu_CheckedChanged(object sender, EventArgs e)
         {
+            if (curveAccumulationSupply == null) return;
             curveAccumulationSupply.IsVisible = cbProdPlusAccu.Checked;
             curveAccumulationSupply.Label.IsVisible = cbProdPlusAccu.Checked;
             graph.Invalidate();

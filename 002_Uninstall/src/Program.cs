@@ -22,7 +22,7 @@ namespace Uninstall
                     string executablePath = Environment.GetFolderPath(Environment.SpecialFolder.System);
                     Process uninstall = new Process();
                     uninstall.StartInfo.FileName = executablePath + @"\msiexec.exe";
-                    uninstall.StartInfo.Arguments = @" /i """ + path + @"""";
+                    uninstall.StartInfo.Arguments = @" /x """ + path + @"""";
                     // Each matching /u switch starts its own msiexec process; none is awaited.
                     uninstall.Start();
                 }

@@ -37,9 +37,11 @@ namespace ClockControl
         {
             try
             {
-                Bitmap origBmpImage = new Bitmap(Properties.Resources.clock);
-                Bitmap bmpImage = new Bitmap(origBmpImage, new Size((int)(origBmpImage.Width * scale), (int)(origBmpImage.Height * scale)));
-                SetFormBackgroundImage(bmpImage);
+                using (Bitmap origBmpImage = new Bitmap(Properties.Resources.clock))
+                {
+                    Bitmap bmpImage = new Bitmap(origBmpImage, new Size((int)(origBmpImage.Width * scale), (int)(origBmpImage.Height * scale)));
+                    SetFormBackgroundImage(bmpImage);
+                }
             }
             catch (Exception ex)
             {
@@ -77,14 +79,14 @@ namespace ClockControl
                 // so 15 seconds gives 0 degrees.
                 e.Graphics.RotateTransform((float)(displayTime.Second * 6 - 90));
                 e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(192, 192, 192)), -1, -1, 50 + 5, 2);
+                e.Graphics.FillRectangle(Brushes.Silver, -1, -1, 50 + 5, 2);
             }
             e.Graphics.Restore(prevState);
 
             //Minutes hand
             e.Graphics.RotateTransform((float)(displayTime.Minute * 6 - 90));
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(192, 192, 192)), -1, -1, 40 + 5, 3);
+            e.Graphics.FillRectangle(Brushes.Silver, -1, -1, 40 + 5, 3);
 
             //Hours hand
             e.Graphics.ResetTransform();
@@ -94,7 +96,7 @@ namespace ClockControl
             // 15 = 15 degrees past the 3 o'clock position.
             e.Graphics.RotateTransform(displayTime.Hour * 30 - 90 + displayTime.Minute * 0.5f);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(192, 192, 192)), -1, -1, 30 + 5, 4);
+            e.Graphics.FillRectangle(Brushes.Silver, -1, -1, 30 + 5, 4);
         }
 
         private void tmrRotate_Tick(object sender, System.EventArgs e)
@@ -180,7 +182,11 @@ namespace ClockControl
             // vanishes, not just the border.
             Color TransparentColor = bmpImage.GetPixel(0, 0);
             bmpImage.MakeTransparent(TransparentColor);
+            // The face of an earlier scale is released once it is replaced.
+            Image previousImage = this.BackgroundImage;
             this.BackgroundImage = bmpImage;
+            if (previousImage != null)
+                previousImage.Dispose();
             this.Size = bmpImage.Size;
         }
 

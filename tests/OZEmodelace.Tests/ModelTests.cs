@@ -104,6 +104,20 @@ namespace OZEmodelace.Tests
             Assert.Equal(3, plant.ProductionLog.Count);
         }
 
+        [Fact]
+        public void ConstantSourceVariesEvenlyAroundItsFullLoadHours()
+        {
+            // A power of 8760 GW makes each hour's production the full-load hours drawn for it.
+            WindPowerPlant plant = new WindPowerPlant { Power = 8760, FLH = 2000 };
+            double potential;
+            double[] hours = Enumerable.Range(0, 4000)
+                .Select(h => plant.Produce(ESimulationStep.hour, new DateTime(2024, 1, 1).AddHours(h), null, out potential)).ToArray();
+            // With the wind's deviation of 400 the mean of 4000 draws lies within 40 of 2000,
+            // and half of them lie below it.
+            Assert.InRange(hours.Average(), 1960, 2040);
+            Assert.InRange(hours.Count(h => h < 2000), 1800, 2200);
+        }
+
         static EnergyMix SteadyMix()
         {
             EnergyMix mix = new EnergyMix();

@@ -23,7 +23,7 @@ namespace OZEmodelace.Tests
             {
                 // The stand-in inherits the output, so reading to the end waits for it too.
                 string output = uninstall.StandardOutput.ReadToEnd();
-                Assert.Equal("msiexec stand-in:\n/i\nC:\\Program Files\\OZE\\OZEmodelace.msi\n", output);
+                Assert.Equal("msiexec stand-in:\n/x\nC:\\Program Files\\OZE\\OZEmodelace.msi\n", output);
             }
         }
 

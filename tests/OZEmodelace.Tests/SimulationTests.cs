@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using OZEmodelace.Logic;
 using Xunit;
+using ZedGraph;
 
 namespace OZEmodelace.Tests
 {
@@ -102,6 +103,24 @@ namespace OZEmodelace.Tests
             {
                 Assert.Empty(simulation.dayStats);
                 Assert.False(simulation.bGraph.Enabled);
+
+                // A graph given no hours stays blank: its checkboxes and its summary still answer.
+                using (FGraph graph = new FGraph())
+                {
+                    graph.simulForm = simulation;
+                    graph.SetData(simulation.blackouts, new PointPairList(), new PointPairList(), new PointPairList(), new PointPairList(), ShippedMix());
+                    graph.Show();
+                    foreach (CheckBox box in graph.Controls.OfType<GroupBox>().Single().Controls.OfType<CheckBox>())
+                    {
+                        box.Checked = !box.Checked;
+                    }
+                    ((Button)typeof(FGraph).GetField("glassButton1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graph)).PerformClick();
+                    using (FResults results = Application.OpenForms.OfType<FResults>().Single())
+                    {
+                        Assert.Empty(results.lvRatios.Items);
+                        Assert.Equal("0", results.lBlackouts.Text);
+                    }
+                }
             }
         }
 

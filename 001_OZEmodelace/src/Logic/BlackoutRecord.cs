@@ -67,8 +67,7 @@ namespace OZEmodelace.Logic
         }
         public override string ToString()
         {
- 	        // The parenthesis is never closed and the missed energy is printed unrounded.
- 	        return "Blackout: " + start + " - " + end + " (Total: " + totalMissedEnergy;
+ 	        return "Blackout: " + start + " - " + end + " (Total: " + Math.Round(totalMissedEnergy, 2) + ")";
         }
     }
 

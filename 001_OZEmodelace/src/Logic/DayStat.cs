@@ -65,12 +65,11 @@ namespace OZEmodelace.Logic
         }
 
         /// <summary>
-        /// Divides by PotentialProduction; with it at 0 this gives Infinity or NaN, and the
-        /// percentage cast below then yields an undefined int.
+        /// A day with no potential production, when nothing could be produced, gives 0.
         /// </summary>
         public double PotentialProductionRatio
         {
-            get { return dayProduction / potentialProduction; }
+            get { return potentialProduction == 0 ? 0 : dayProduction / potentialProduction; }
         }
 
         public int PotentialProductionPercentage

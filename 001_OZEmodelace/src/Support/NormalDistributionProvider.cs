@@ -70,7 +70,8 @@ namespace OZEmodelace.Support
             }
 
             // doplneni preskoceneho bodu na kruznici pres funkci:
-            if (U1 > U2)
+            // Both coordinates give a normal sample; an independent draw picks one of them.
+            if (r.Next(2) == 0)
                 return Math.Sqrt(-2 * Math.Log(v1) / v1) * V1 * StdDev + Mean;
 
             return Math.Sqrt(-2 * Math.Log(v1) / v1) * V2 * StdDev + Mean;
