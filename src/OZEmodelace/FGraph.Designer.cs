@@ -32,15 +32,15 @@ namespace OZEmodelace
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FGraph));
             this.graph = new ZedGraph.ZedGraphControl();
             this.bClose = new Glass.GlassButton();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gbDisplayedValues = new System.Windows.Forms.GroupBox();
             this.cbRatios = new System.Windows.Forms.CheckBox();
             this.cbProdPlusAccu = new System.Windows.Forms.CheckBox();
             this.cbConsumption = new System.Windows.Forms.CheckBox();
             this.cbAccumulation = new System.Windows.Forms.CheckBox();
             this.cbProduction = new System.Windows.Forms.CheckBox();
             this.cbBlackouts = new System.Windows.Forms.CheckBox();
-            this.glassButton1 = new Glass.GlassButton();
-            this.groupBox1.SuspendLayout();
+            this.bResults = new Glass.GlassButton();
+            this.gbDisplayedValues.SuspendLayout();
             this.SuspendLayout();
             // 
             // graph
@@ -73,24 +73,24 @@ namespace OZEmodelace
             this.bClose.Text = "Zpět";
             this.bClose.Click += new System.EventHandler(this.bClose_Click);
             // 
-            // groupBox1
+            // gbDisplayedValues
             // 
-            this.groupBox1.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.groupBox1.BackColor = System.Drawing.Color.Transparent;
-            this.groupBox1.Controls.Add(this.cbRatios);
-            this.groupBox1.Controls.Add(this.cbProdPlusAccu);
-            this.groupBox1.Controls.Add(this.cbConsumption);
-            this.groupBox1.Controls.Add(this.cbAccumulation);
-            this.groupBox1.Controls.Add(this.cbProduction);
-            this.groupBox1.Controls.Add(this.cbBlackouts);
-            this.groupBox1.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Bold);
-            this.groupBox1.ForeColor = System.Drawing.Color.FromArgb(0, 58, 120);
-            this.groupBox1.Location = new System.Drawing.Point(46, 482);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(688, 56);
-            this.groupBox1.TabIndex = 2;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = " Zobrazené hodnoty: ";
+            this.gbDisplayedValues.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.gbDisplayedValues.BackColor = System.Drawing.Color.Transparent;
+            this.gbDisplayedValues.Controls.Add(this.cbRatios);
+            this.gbDisplayedValues.Controls.Add(this.cbProdPlusAccu);
+            this.gbDisplayedValues.Controls.Add(this.cbConsumption);
+            this.gbDisplayedValues.Controls.Add(this.cbAccumulation);
+            this.gbDisplayedValues.Controls.Add(this.cbProduction);
+            this.gbDisplayedValues.Controls.Add(this.cbBlackouts);
+            this.gbDisplayedValues.Font = new System.Drawing.Font("Calibri", 11.25F, System.Drawing.FontStyle.Bold);
+            this.gbDisplayedValues.ForeColor = System.Drawing.Color.FromArgb(0, 58, 120);
+            this.gbDisplayedValues.Location = new System.Drawing.Point(46, 482);
+            this.gbDisplayedValues.Name = "gbDisplayedValues";
+            this.gbDisplayedValues.Size = new System.Drawing.Size(688, 56);
+            this.gbDisplayedValues.TabIndex = 2;
+            this.gbDisplayedValues.TabStop = false;
+            this.gbDisplayedValues.Text = " Zobrazené hodnoty: ";
             // 
             // cbRatios
             // 
@@ -186,16 +186,16 @@ namespace OZEmodelace
             this.cbBlackouts.UseVisualStyleBackColor = false;
             this.cbBlackouts.CheckedChanged += new System.EventHandler(this.cbBlackouts_CheckedChanged);
             // 
-            // glassButton1
+            // bResults
             // 
-            this.glassButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.glassButton1.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.glassButton1.Location = new System.Drawing.Point(760, 507);
-            this.glassButton1.Name = "glassButton1";
-            this.glassButton1.Size = new System.Drawing.Size(62, 29);
-            this.glassButton1.TabIndex = 0;
-            this.glassButton1.Text = "Shrnutí";
-            this.glassButton1.Click += new System.EventHandler(this.glassButton1_Click);
+            this.bResults.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.bResults.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.bResults.Location = new System.Drawing.Point(760, 507);
+            this.bResults.Name = "bResults";
+            this.bResults.Size = new System.Drawing.Size(62, 29);
+            this.bResults.TabIndex = 0;
+            this.bResults.Text = "Shrnutí";
+            this.bResults.Click += new System.EventHandler(this.bResults_Click);
             // 
             // FGraph
             // 
@@ -204,8 +204,8 @@ namespace OZEmodelace
             this.BackgroundImage = global::OZEmodelace.Properties.Resources.background2;
             this.CancelButton = this.bClose;
             this.ClientSize = new System.Drawing.Size(888, 548);
-            this.Controls.Add(this.glassButton1);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.bResults);
+            this.Controls.Add(this.gbDisplayedValues);
             this.Controls.Add(this.bClose);
             this.Controls.Add(this.graph);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -216,8 +216,8 @@ namespace OZEmodelace
             this.Text = "Graf simulace";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FGraph_FormClosing);
             this.Load += new System.EventHandler(this.FGraph_Load);
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gbDisplayedValues.ResumeLayout(false);
+            this.gbDisplayedValues.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -226,13 +226,13 @@ namespace OZEmodelace
 
         internal ZedGraph.ZedGraphControl graph;
         private Glass.GlassButton bClose;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox gbDisplayedValues;
         private System.Windows.Forms.CheckBox cbProdPlusAccu;
         private System.Windows.Forms.CheckBox cbConsumption;
         private System.Windows.Forms.CheckBox cbAccumulation;
         private System.Windows.Forms.CheckBox cbProduction;
         private System.Windows.Forms.CheckBox cbBlackouts;
-        private Glass.GlassButton glassButton1;
+        private Glass.GlassButton bResults;
         private System.Windows.Forms.CheckBox cbRatios;
     }
 }

@@ -290,7 +290,7 @@ namespace OZEmodelace
         /// Reuses one results form and toggles its visibility, placing it against the right edge of
         /// this window at the same height.
         /// </summary>
-        private void glassButton1_Click(object sender, EventArgs e)
+        private void bResults_Click(object sender, EventArgs e)
         {
             if (fresults == null)
             {

@@ -7,9 +7,9 @@ namespace Uninstall
     {
         static void Main(string[] args)
         {
-            string[] g = Environment.GetCommandLineArgs();
+            string[] commandLineArgs = Environment.GetCommandLineArgs();
             string[] substrings;
-            foreach (string s in g)
+            foreach (string s in commandLineArgs)
             {
                 // Only the text before the first '=' is the switch, so "/u=C:\a=b.msi" yields just
                 // "C:\a" as the package path.

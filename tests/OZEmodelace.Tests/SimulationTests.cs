@@ -114,7 +114,7 @@ namespace OZEmodelace.Tests
                     {
                         box.Checked = !box.Checked;
                     }
-                    ((Button)typeof(FGraph).GetField("glassButton1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graph)).PerformClick();
+                    ((Button)typeof(FGraph).GetField("bResults", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graph)).PerformClick();
                     using (FResults results = Application.OpenForms.OfType<FResults>().Single())
                     {
                         Assert.Empty(results.lvRatios.Items);
@@ -138,7 +138,7 @@ namespace OZEmodelace.Tests
                 Assert.Equal(48, graph.graph.GraphPane.CurveList[0].Points.Count);
                 Assert.Equal(3 * simulation.blackouts.Count, graph.graph.GraphPane.GraphObjList.Count);
 
-                ((Button)typeof(FGraph).GetField("glassButton1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graph)).PerformClick();
+                ((Button)typeof(FGraph).GetField("bResults", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graph)).PerformClick();
                 using (FResults results = Application.OpenForms.OfType<FResults>().Single())
                 {
                     Assert.True(results.Visible);

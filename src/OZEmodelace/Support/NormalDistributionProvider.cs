@@ -49,15 +49,15 @@ namespace OZEmodelace.Support
         public static double Next(double Mean, double StdDev)
         {
             //Declare the variables.
-            double v1 = 2.0;
+            double radiusSquared = 2.0;
             double U1 = 0.0;
             double U2 = 0.0;
             double V1 = 0.0;
             double V2 = 0.0;
 
             // Polar method: pairs outside the unit circle are rejected and drawn again. Starting
-            // v1 at 2 forces the first draw.
-            while (v1 > 1.0)
+            // radiusSquared at 2 forces the first draw.
+            while (radiusSquared > 1.0)
             {
                 //Generates two random double precision floating point
                 U1 = r.NextDouble();
@@ -66,15 +66,15 @@ namespace OZEmodelace.Support
                 V1 = 2 * U1 - 1;
                 V2 = 2 * U2 - 1;
                 // velikost rozlozeni:
-                v1 = Math.Pow(V1, 2) + Math.Pow(V2, 2);
+                radiusSquared = Math.Pow(V1, 2) + Math.Pow(V2, 2);
             }
 
             // doplneni preskoceneho bodu na kruznici pres funkci:
             // Both coordinates give a normal sample; an independent draw picks one of them.
             if (r.Next(2) == 0)
-                return Math.Sqrt(-2 * Math.Log(v1) / v1) * V1 * StdDev + Mean;
+                return Math.Sqrt(-2 * Math.Log(radiusSquared) / radiusSquared) * V1 * StdDev + Mean;
 
-            return Math.Sqrt(-2 * Math.Log(v1) / v1) * V2 * StdDev + Mean;
+            return Math.Sqrt(-2 * Math.Log(radiusSquared) / radiusSquared) * V2 * StdDev + Mean;
         }
 
         public struct NormalDistributedSunshine

@@ -222,10 +222,10 @@ namespace OZEmodelace.Support
 					reader.ReadToFollowing("td");
 					reader.ReadToFollowing("td");
 					reader.Read();
-					int trade;
+					int weekNumber;
 					// A cell that fails to parse leaves the value 0, so a malformed row is stored
-					// under trade 0 and still counts as a week.
-					int.TryParse(reader.Value.Trim(), out trade);
+					// under week 0 and still counts as a week.
+					int.TryParse(reader.Value.Trim(), out weekNumber);
 					reader.ReadToFollowing("td");
 					reader.ReadToFollowing("td");
 					reader.ReadToFollowing("td");
@@ -238,7 +238,7 @@ namespace OZEmodelace.Support
 					int consumption;
 					// Spaces used as thousands separators are removed before parsing.
 					int.TryParse(reader.Value.Trim().Replace(" ", ""), out consumption);
-					weekConsumption[trade] = consumption;
+					weekConsumption[weekNumber] = consumption;
 					weekConsumption.WeekCount++;
 
 					// Two rows are skipped per iteration, so only every other row is read as data.
@@ -311,7 +311,7 @@ namespace OZEmodelace.Support
 			}
 		}
 
-		public static void ParseDayDistrubution(string path, out Dictionary<int, double> workDayDistribution, out Dictionary<int, double> weekDayDistribution, out double workdayCoef, out double weekendDayCoef)
+		public static void ParseDayDistrubution(string path, out Dictionary<int, double> workDayDistribution, out Dictionary<int, double> weekendDayDistribution, out double workdayCoef, out double weekendDayCoef)
 		{
 			XmlReaderSettings settings = new XmlReaderSettings();
 			settings.IgnoreWhitespace = true;
@@ -334,27 +334,27 @@ namespace OZEmodelace.Support
 					reader.MoveToAttribute("cislo");
 					int hour = reader.ReadContentAsInt();
 					reader.Read();
-					int values = reader.ReadContentAsInt();
+					int weight = reader.ReadContentAsInt();
 					reader.Read();
-					workDayDistribution[hour] = values;
-					sumWorkday += values;
+					workDayDistribution[hour] = weight;
+					sumWorkday += weight;
 				}
 
 				reader.ReadToFollowing("NepracovniDen");
 
 				reader.Read();
 
-				weekDayDistribution = new Dictionary<int, double>();
+				weekendDayDistribution = new Dictionary<int, double>();
 
 				while (reader.Name != "NepracovniDen" && reader.NodeType != XmlNodeType.EndElement)
 				{
 					reader.MoveToAttribute("cislo");
 					int hour = reader.ReadContentAsInt();
 					reader.Read();
-					int values = reader.ReadContentAsInt();
+					int weight = reader.ReadContentAsInt();
 					reader.Read();
-					weekDayDistribution[hour] = values;
-					sumWeekendDay += values;
+					weekendDayDistribution[hour] = weight;
+					sumWeekendDay += weight;
 				}
 
 				// The coefficients split a week of five workdays and two weekend days. For example,

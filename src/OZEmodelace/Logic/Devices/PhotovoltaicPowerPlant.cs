@@ -39,7 +39,7 @@ namespace OZEmodelace.Logic.Devices
         {
             // This is the yearly energy, FLH × Power. For example, 1000 × 5 = 5000 is split across
             // the months by sunshineRate.
-            double flh = this.FLH * this.Power;
+            double yearlyEnergy = this.FLH * this.Power;
             // Normalizer is called on the data first, which is expected to scale sunshineRate so
             // the monthly shares sum as intended.
             Normalizer.Normalize(sunshineData);
@@ -47,7 +47,7 @@ namespace OZEmodelace.Logic.Devices
             monthProductions = new MonthProductions();
 
             foreach (KeyValuePair<int, SunshineDataProvider.MonthData> kv in this.sunshineData) {
-                monthProductions[kv.Key] = flh * kv.Value.sunshineRate;
+                monthProductions[kv.Key] = yearlyEnergy * kv.Value.sunshineRate;
             }
         }
 
