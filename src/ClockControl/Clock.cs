@@ -77,14 +77,14 @@ namespace ClockControl
             {
                 // Six degrees per second; subtracting 90 turns zero from 3 o'clock to 12 o'clock,
                 // so 15 seconds gives 0 degrees.
-                e.Graphics.RotateTransform((float)(displayTime.Second * 6 - 90));
+                e.Graphics.RotateTransform(displayTime.Second * 6 - 90);
                 e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
                 e.Graphics.FillRectangle(Brushes.Silver, -1, -1, 50 + 5, 2);
             }
             e.Graphics.Restore(prevState);
 
             //Minutes hand
-            e.Graphics.RotateTransform((float)(displayTime.Minute * 6 - 90));
+            e.Graphics.RotateTransform(displayTime.Minute * 6 - 90);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
             e.Graphics.FillRectangle(Brushes.Silver, -1, -1, 40 + 5, 3);
 

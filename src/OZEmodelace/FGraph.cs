@@ -88,7 +88,7 @@ namespace OZEmodelace
             }
             // Raises the Y scroll range so the full accumulator capacity stays reachable even when
             // supply never reaches it; the extra 20 GW keeps the top curve off the edge.
-            maxPoint = Math.Max(maxPoint, (double)totalAccumulatorCapacity);
+            maxPoint = Math.Max(maxPoint, totalAccumulatorCapacity);
             maxPoint += 20;
 
             graph.IsShowHScrollBar = true;

@@ -18,17 +18,14 @@ namespace OZEmodelace.Logic
         /// <param name="step">Time step of simulation</param>
         /// <returns>Amount of produced energy</returns>
         override protected double Produce(ESimulationStep step, DateTime startTime) {
-            double value;
-
             // FLH is randomised around its value with the given deviation, then divided by the
             // 8760 hours in a year to give a load fraction. For example, FLH 2000 gives about
             // 0.228.
-            double powerCoef = NormalDistributionProvider.Next(FLH, Deviation) / 8760d;
+            double powerCoef = NormalDistributionProvider.Next(FLH, Deviation) / SimulationStepHelper.HoursInYear;
             double time = SimulationStepHelper.ConvertStepToCoeficient(step);
 
             // For example, 0.228 × Power 10 × a step coefficient of 1 gives 2.28 per step.
-            value = powerCoef * this.Power * time;
-            return value;
+            return powerCoef * this.Power * time;
         }
     }
 }

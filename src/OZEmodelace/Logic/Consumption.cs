@@ -80,7 +80,6 @@ namespace OZEmodelace.Logic
         public double GetConsumption(DateTime date)
         {
             int firstPartCoef;
-            int secondPartCoef;
             int dayOfWeek = this.DayOfWeekCZ(date) + 1;
 
             // Blends this week with the next by weekday. Monday (dayOfWeek 1) weights 6/7 this

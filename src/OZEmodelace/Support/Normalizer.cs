@@ -15,8 +15,7 @@ namespace OZEmodelace.Support
 			double sum = 0;
 			foreach (var item in dict.Values)
 			{
-				double doubleItem = (double)item;
-				sum += doubleItem;
+				sum += item;
 			}
 
 			for (int i = 0; i <= 23; ++i)
